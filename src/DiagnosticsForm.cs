@@ -468,8 +468,8 @@ namespace JalvaVo
                     string reportContents = "<meta http-equiv='Content-Type' content='text/html;charset=utf-8' />";
                     writer.WriteLine(reportContents);
                     writer.Write(reportData.ToString());
-                    // The writer is still open at this point; the browser is launched before the
-                    // using block flushes and closes the file.
+                    // Closed before the browser is launched, so it reads the whole report.
+                    writer.Close();
                     if (System.IO.File.Exists(defaultReportFilePath))
                     {
                         // The path is wrapped in quotes so a folder with spaces in it reaches the
@@ -492,8 +492,10 @@ namespace JalvaVo
         private static string GetDefaultBrowserPath()
         {
             string urlAssociation = @"http\shell\open\command";
-            RegistryKey browserPathKey = Registry.ClassesRoot.OpenSubKey(urlAssociation, false);
-            return ((string)browserPathKey.GetValue(null, null)).Split('"')[1];
+            using (RegistryKey browserPathKey = Registry.ClassesRoot.OpenSubKey(urlAssociation, false))
+            {
+                return ((string)browserPathKey.GetValue(null, null)).Split('"')[1];
+            }
         }
     }
 }
