@@ -83,24 +83,27 @@ namespace JalvaVo
                                                   verInfo.Minor);
 
                     // The data-center test runs on its own thread while the local gateway test
-                    // below runs on the UI thread; both append to reportData and step pBar1, so
-                    // report order between the two sections is not fixed.
-                    System.Threading.Thread dcThread = new System.Threading.Thread(new System.Threading.ThreadStart(GetDCConnectionData));
-                    dcThread.Start();
+                    // below runs on the UI thread; both append to reportData, under a lock on it,
+                    // and step pBar1, so report order between the two sections is not fixed.
+                    System.Threading.Thread dcThread = new System.Threading.Thread(new System.Threading.ParameterizedThreadStart(GetDCConnectionData));
+                    dcThread.Start(txtUserName.Text);
 
                     GetLocalGatewayConnectionData(txtUserName.Text);
 
-                    reportData.AppendLine(asmVer + "<br/>");
-                    reportData.AppendLine("<B>Machine Name:</B> " + Environment.MachineName + "<br/>");
-                    reportData.AppendLine("<B>OS:</B> " + Environment.OSVersion.VersionString + "<br/>");
-                    reportData.AppendLine("<B>OS Friendly Name:</B> " + GetOSFriendlyName() + "<br/>");
-                    reportData.AppendLine("<B>Local Machine IP:</B> " + diagnosticTests.LocalIPAddress + "<br/>");
-                    reportData.AppendLine("<B>User Name:</B> " + txtUserName.Text + "<br/>");
-                    reportData.AppendLine("<B>Is User Admin:</B> " + diagnosticTests.IsUserAdministrator() + "<br/>");
-
-                    if (!String.IsNullOrEmpty(diagnosticTests.ISPAddress))
+                    lock (reportData)
                     {
-                        reportData.AppendLine("<B>ISP:</B> " + diagnosticTests.ISPAddress + "<br/><br/>");
+                        reportData.AppendLine(asmVer + "<br/>");
+                        reportData.AppendLine("<B>Machine Name:</B> " + Environment.MachineName + "<br/>");
+                        reportData.AppendLine("<B>OS:</B> " + Environment.OSVersion.VersionString + "<br/>");
+                        reportData.AppendLine("<B>OS Friendly Name:</B> " + GetOSFriendlyName() + "<br/>");
+                        reportData.AppendLine("<B>Local Machine IP:</B> " + diagnosticTests.LocalIPAddress + "<br/>");
+                        reportData.AppendLine("<B>User Name:</B> " + txtUserName.Text + "<br/>");
+                        reportData.AppendLine("<B>Is User Admin:</B> " + diagnosticTests.IsUserAdministrator() + "<br/>");
+
+                        if (!String.IsNullOrEmpty(diagnosticTests.ISPAddress))
+                        {
+                            reportData.AppendLine("<B>ISP:</B> " + diagnosticTests.ISPAddress + "<br/><br/>");
+                        }
                     }
 
                     txtOperatingSystem.Text = GetOSFriendlyName();
@@ -244,9 +247,12 @@ namespace JalvaVo
                     }
                 }
 
-                reportData.AppendLine("<B>" + DateTime.Now + " Results from Pinging Local Gateway:</B><br/>" + testLocalConnResults.ToString());
+                lock (reportData)
+                {
+                    reportData.AppendLine("<B>" + DateTime.Now + " Results from Pinging Local Gateway:</B><br/>" + testLocalConnResults.ToString());
 
-                reportData.AppendLine("<B>Average Round Trip Time to Local Gateway:</B> " + diagnosticTests.AveragePingTimeLocal.ToString() + "ms<br/>");
+                    reportData.AppendLine("<B>Average Round Trip Time to Local Gateway:</B> " + diagnosticTests.AveragePingTimeLocal.ToString() + "ms<br/>");
+                }
             }
 
             catch (Exception exception)
@@ -258,21 +264,21 @@ namespace JalvaVo
         }
 
         /// <summary>
-        /// Runs on a worker thread started by ButtonBeginTest_Click; all control updates must go
-        /// through Invoke.
+        /// Runs on a worker thread started by ButtonBeginTest_Click, which hands it the user name;
+        /// all control updates must go through Invoke.
         /// </summary>
-        private void GetDCConnectionData()
+        private void GetDCConnectionData(object userName)
         {
             try
             {
-                Log.InfoFormat("Getting Data Center Connection Information for User {0}", txtUserName.Text);
+                Log.InfoFormat("Getting Data Center Connection Information for User {0}", userName);
 
                 // The service returns the secure gateway address that the ping and traceroute
                 // below are run against.
                 me.jalvavo.autoprox.JalvaVoConnectionReturnValues result;
                 using (var webservice = new me.jalvavo.autoprox.CWAutoProX())
                 {
-                    result = webservice.GetUserConnectionInfo(localAPI_KEY, txtUserName.Text);
+                    result = webservice.GetUserConnectionInfo(localAPI_KEY, (string)userName);
                 }
                 if (!result.CommandSuccessful)
                 {
@@ -304,7 +310,7 @@ namespace JalvaVo
 
                 rdpData.GatewayAddress = result.SecureGatewayAddress;
                 rdpData.ConnectionAddress = result.ConnectionAddress;
-                rdpData.UserName = txtUserName.Text;
+                rdpData.UserName = (string)userName;
 
 
                 // Work on this thread touches controls only through Invoke on txtCWS, which
@@ -339,18 +345,24 @@ namespace JalvaVo
 
                 // Only appended once the data-center tests finish, so an early failure leaves this
                 // section out of the report.
-                reportData.AppendLine("<B>" + DateTime.Now + " Results from testing Data Center connection:</B><br/>" + testCWSResults.ToString());
+                lock (reportData)
+                {
+                    reportData.AppendLine("<B>" + DateTime.Now + " Results from testing Data Center connection:</B><br/>" + testCWSResults.ToString());
 
-                reportData.AppendLine("<B>Average Round Trip Time to Data Center:</B> " + diagnosticTests.AverageConnectTimeDC.ToString() + "ms<br/>");
+                    reportData.AppendLine("<B>Average Round Trip Time to Data Center:</B> " + diagnosticTests.AverageConnectTimeDC.ToString() + "ms<br/>");
+                }
 
                 txtCWS.Invoke((Action)delegate { pBar1.PerformStep();
                                                  txtHops.Text = diagnosticTests.NumberOfHops.ToString(); });
                 System.Threading.Thread.Sleep(1000);
 
-                Log.InfoFormat("Number of Hops = {0}", diagnosticTests.NumberOfHops.ToString());
-                reportData.AppendLine("<B>Number of Hops:</B> " + diagnosticTests.NumberOfHops.ToString() + "<br/>");
-                Log.InfoFormat("Data Center IP = {0}", rdpData.GatewayAddress);
-                reportData.AppendLine("<B>Data Center IP:</B> " + rdpData.GatewayAddress + "<br/><br/>");
+                lock (reportData)
+                {
+                    Log.InfoFormat("Number of Hops = {0}", diagnosticTests.NumberOfHops.ToString());
+                    reportData.AppendLine("<B>Number of Hops:</B> " + diagnosticTests.NumberOfHops.ToString() + "<br/>");
+                    Log.InfoFormat("Data Center IP = {0}", rdpData.GatewayAddress);
+                    reportData.AppendLine("<B>Data Center IP:</B> " + rdpData.GatewayAddress + "<br/><br/>");
+                }
 
 
                 txtCWS.Invoke((Action)delegate {lblStatus.Text = "Test complete";
@@ -365,9 +377,15 @@ namespace JalvaVo
                 Log.InfoFormat("Error occurred in GetDCConnectionData: {0} ", exception.Message);
                 // The error text goes into the report as well, so a sent report shows where the
                 // test stopped.
-                reportData.AppendLine("Error occurred in GetDCConnectionData: " + exception.Message);
+                lock (reportData) reportData.AppendLine("Error occurred in GetDCConnectionData: " + exception.Message);
                 MessageBox.Show("Error Attempting to Connect to the JalvaVo\nContact Support if This Problem Persists\n" + exception.Message, this.Text,
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // A form closed during the test has no handle left to Invoke on.
+                if (IsHandleCreated)
+                {
+                    txtCWS.Invoke((Action)delegate { Cursor.Current = Cursors.Default;
+                                                     this.UseWaitCursor = false; });
+                }
             }
         }
 
@@ -429,7 +447,7 @@ namespace JalvaVo
             catch (Exception exception)
             {
                 Log.InfoFormat("Error occurred in DisplayDCConnectionResults: {0} ", exception.Message);
-                reportData.AppendLine("Error occurred in DisplayDCConnectionResults: " + exception.Message);
+                lock (reportData) reportData.AppendLine("Error occurred in DisplayDCConnectionResults: " + exception.Message);
                 MessageBox.Show("Error Attempting to display Data Center connection results\nContact Support if This Problem Persists",
                 this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
