@@ -15,36 +15,36 @@ namespace JalvaVo.Libraries.Tools
         {
             // Fifteen consonants and five vowels; names alternate consonant and vowel, starting
             // and ending with a consonant.
-            C.Add("b");
-            C.Add("c");
-            C.Add("d");
-            C.Add("f");
-            C.Add("g");
-            C.Add("h");
-            C.Add("j");
-            C.Add("k");
-            C.Add("l");
-            C.Add("m");
-            C.Add("n");
-            C.Add("p");
-            C.Add("r");
-            C.Add("s");
-            C.Add("t");
+            Consonants.Add("b");
+            Consonants.Add("c");
+            Consonants.Add("d");
+            Consonants.Add("f");
+            Consonants.Add("g");
+            Consonants.Add("h");
+            Consonants.Add("j");
+            Consonants.Add("k");
+            Consonants.Add("l");
+            Consonants.Add("m");
+            Consonants.Add("n");
+            Consonants.Add("p");
+            Consonants.Add("r");
+            Consonants.Add("s");
+            Consonants.Add("t");
 
-            V.Add("a");
-            V.Add("e");
-            V.Add("i");
-            V.Add("o");
-            V.Add("u");
+            Vowels.Add("a");
+            Vowels.Add("e");
+            Vowels.Add("i");
+            Vowels.Add("o");
+            Vowels.Add("u");
         }
 
         /// <summary>
         /// These initializers run before the static constructor body, so the lists exist when it
         /// adds to them.
         /// </summary>
-        private static List<string> C = new List<string>();
-        private static List<string> V = new List<string>();
-        private static Random R = new Random(DateTime.Now.Millisecond);
+        private static List<string> Consonants = new List<string>();
+        private static List<string> Vowels = new List<string>();
+        private static Random Randomizer = new Random(DateTime.Now.Millisecond);
 
         /// <summary>
         /// Generate a friend name to be used for client names and user logins
@@ -53,17 +53,17 @@ namespace JalvaVo.Libraries.Tools
         public static string GenerateFriendName()
         {
             // Set the syllables and seed for the word
-            int syllables = R.Next(6, 8);
+            int syllables = Randomizer.Next(6, 8);
 
             // Get the first char
-            string name = C[R.Next(C.Count)];
+            string name = Consonants[Randomizer.Next(Consonants.Count)];
 
             // Add in the syllables
             for (var Counter = 0; Counter < syllables; Counter++)
             {
                 // Each pass adds a vowel and a consonant, so 6 or 7 passes give 13 or 15 letters,
                 // such as bokatifunemor.
-                name = name + V[R.Next(V.Count)] + C[R.Next(C.Count)];
+                name = name + Vowels[Randomizer.Next(Vowels.Count)] + Consonants[Randomizer.Next(Consonants.Count)];
             }
 
             // Capitalize the name and return thr value
