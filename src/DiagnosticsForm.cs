@@ -492,7 +492,7 @@ namespace JalvaVo
                     {
                         // The path is wrapped in quotes so a folder with spaces in it reaches the
                         // browser as a single argument.
-                        Process process = Process.Start(GetDefaultBrowserPath(), String.Format("\"{0}\"", "file:///" + defaultReportFilePath));
+                        Process.Start(GetDefaultBrowserPath(), String.Format("\"{0}\"", "file:///" + defaultReportFilePath));
                     }
                 }
                 catch (Exception exception)
